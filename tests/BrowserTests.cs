@@ -1,0 +1,74 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using OpenQA.Selenium;
+using WhatsRobo.utils;
+using Xunit;
+
+namespace WhatsRobo.Tests
+{
+    [Collection("browser")]
+    public class BrowserTests
+    {
+        private readonly StandIns standIns;
+
+        public BrowserTests(StandIns standIns)
+        {
+            this.standIns = standIns;
+        }
+
+        /// <summary>Processes whose command line holds text, zombies left out.</summary>
+        private static int[] Running(string text)
+        {
+            return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(d => d.All(char.IsDigit)).Where(pid =>
+            {
+                try
+                {
+                    string stat = File.ReadAllText($"/proc/{pid}/stat");
+                    return stat[stat.LastIndexOf(')') + 2] != 'Z' && File.ReadAllText($"/proc/{pid}/cmdline").Replace('\0', ' ').Contains(text);
+                }
+                catch (IOException) { return false; }
+            }).Select(int.Parse).ToArray();
+        }
+
+        [Fact]
+        public void StartAttachesTheDriverToWhatsAppWebAndEnablesTheButtons()
+        {
+            var main = standIns.Main;
+            Ui.Run(() =>
+            {
+                var driver = standIns.Dm._driver;
+                Assert.StartsWith("https://web.whatsapp.com", driver.Url);
+                Assert.NotEmpty(driver.FindElements(By.ClassName(ConstantsAndDefault.WhatsAppReady)));
+                Assert.True(Ui.Get<Syncfusion.Windows.Forms.ButtonAdv>(main, "btnCriarMensagem").Enabled);
+                Assert.True(Ui.Get<Syncfusion.Windows.Forms.ButtonAdv>(main, "BtnSendMessage").Enabled);
+                Assert.True(Ui.Get<Syncfusion.Windows.Forms.Tools.SplitButton>(main, "BtnConfig").Enabled);
+                Assert.Contains("The Syncfusion license key registered by this application is invalid.", Ui.Shown);
+            });
+        }
+
+        [Fact]
+        public void ClosingEndsTheBrowserAndTheDriver()
+        {
+            standIns.CloseMain();
+            var main = standIns.Main;
+            Assert.NotEmpty(Running("--remote-debugging-port=" + ConstantsAndDefault.debugerPort));
+            standIns.CloseMain();
+            Ui.Run(() => Ui.Until(() => Running("--remote-debugging-port=").Length == 0 && Running("chromedriver").Length == 0, 15000));
+        }
+
+        [Fact]
+        public void KillProcessAndChildrenEndsAProcessAndItsChild()
+        {
+            var parent = Process.Start(new ProcessStartInfo("sh", "-c 'sleep 300 & echo $!; wait'") { UseShellExecute = false, RedirectStandardOutput = true });
+            int child = int.Parse(parent.StandardOutput.ReadLine());
+
+            winProcess.KillProcessAndChildren(parent.Id, 0);
+
+            Assert.True(parent.WaitForExit(5000));
+            for (int i = 0; i < 50 && Running("sleep 300").Contains(child); i++) Thread.Sleep(100);
+            Assert.DoesNotContain(child, Running("sleep 300"));
+        }
+    }
+}
