@@ -448,6 +448,7 @@ namespace WhatsRobo.Forms
             this.dataColumn3.Caption = "Enviado";
             this.dataColumn3.ColumnName = "Send";
             this.dataColumn3.DataType = typeof(bool);
+            this.dataColumn3.DefaultValue = false;
             // 
             // dataColumn4
             // 

@@ -64,6 +64,7 @@ namespace WhatsRobo.Forms
             this.Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
             this.Top = 0;
             this.Left = 0;
+            chEnviarApenasUmaMensagemPorNumero.Checked = Settings.Default.chEnviarApenasUmaMensagemPorNumero;
 
             var pathFile = @"C:\Users\usuario\Desktop\teste.wmsg";
 
@@ -193,9 +194,9 @@ namespace WhatsRobo.Forms
                 bool phoneValid = false ;
                 // Only the first two digits are compared with ContryCode. Numbers shorter than 5
                 // digits are never queued.
-                if ((sPhone.Length >= 5) && (sPhone.Substring(0, 2) != Settings.Default.ContryCode.ToString()))
+                if (sPhone.Length >= 5)
                 {
-                    sPhone = Settings.Default.ContryCode.ToString() + sPhone;
+                    if (sPhone.Substring(0, 2) != Settings.Default.ContryCode.ToString()) sPhone = Settings.Default.ContryCode.ToString() + sPhone;
                     if (chEnviarApenasUmaMensagemPorNumero.Checked){ 
                         // The duplicate check uses the normalized, prefixed number, so differently
                         // formatted copies of one number match. The first row wins.
