@@ -19,7 +19,7 @@ namespace WhatsRobo
 
 
                 //Sai se não tiver tamanho para ter um campo
-                if (pMessage.Length < 1) { return -1; }
+                if (pMessage.Length < 2) { return -1; }
 
 
                 for (int i = 0; i < pMessage.Length - 2; i++)
