@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using rzUtils;
 using System.Linq;
 using System.IO;
+using WhatsRobo.utils;
 
 namespace WhatsRobo.Forms
 {
@@ -224,7 +225,6 @@ namespace WhatsRobo.Forms
                 lLayoutSelecionado.Text = "Layout Selecionado = ";
                 rzDialogs.msgE("Operação cancelada !");
                 selectFileName = "";
-                loadLayout(selectFileName);
             }
         }
 
