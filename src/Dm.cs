@@ -24,7 +24,7 @@ namespace WhatsRobo
         /// <summary>
         /// The exclusion list is kept in a Config folder beside the executable.
         /// </summary>
-        string notRecipientFile = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\Config\\NotRecipient.xml";
+        public static string notRecipientFile = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\Config\\NotRecipient.xml";
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
