@@ -254,7 +254,9 @@ namespace WhatsRobo.Forms
             // none remain.
             while (gridMessages.SelectedRows.Count > 0)
             {
-                gridMessages.Rows.RemoveAt(gridMessages.SelectedRows[0].Index);
+                // The data row is deleted, which removes the grid row: under Mono, removing a
+                // bound grid row leaves its data row in the table.
+                ((DataRowView)gridMessages.SelectedRows[0].DataBoundItem).Row.Delete();
                 
             }
         }
@@ -266,9 +268,12 @@ namespace WhatsRobo.Forms
 
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // ReadXml merges the file's rows into the current table rather than replacing
-                    // it.
-                    MessagesDataSet.Tables[0].ReadXml(openFileDialog1.FileName);
+                    // The file's rows are merged into the current table rather than replacing it.
+                    // They are read into a copy first: under Mono a grid bound to the filtered view
+                    // adds a blank row while ReadXml loads, which breaks the not-null constraints.
+                    var loaded = MessagesDataSet.Tables[0].Clone();
+                    loaded.ReadXml(openFileDialog1.FileName);
+                    MessagesDataSet.Tables[0].Merge(loaded);
                 }
             }
             else if (e.ClickedItem.Text == ImportFromCsv.Text)
