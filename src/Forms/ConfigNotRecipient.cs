@@ -19,6 +19,9 @@ namespace WhatsRobo.Forms
             _notRecipients = pNotRecipients;
             _bindingSource = pBindingSource;
             InitializeComponent();
+            // Set again: under Mono the BindingSource loses the DataMember that Dm's designer sets
+            // before its DataSource, and lists the data set instead of the table.
+            _bindingSource.DataMember = _notRecipients.Tables[0].TableName;
             gridRecipients.DataSource = _bindingSource;
         }
 
@@ -55,7 +58,7 @@ namespace WhatsRobo.Forms
             {
                 rzDialogs.msgE("Não há destinatários para remover !"); return;
             }
-            _bindingSource.RemoveCurrent();
+            ((DataRowView)_bindingSource.Current).Row.Delete();
             saveList();
         }
 
