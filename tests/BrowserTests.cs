@@ -44,7 +44,6 @@ namespace WhatsRobo.Tests
                 Assert.True(Ui.Get<Syncfusion.Windows.Forms.ButtonAdv>(main, "btnCriarMensagem").Enabled);
                 Assert.True(Ui.Get<Syncfusion.Windows.Forms.ButtonAdv>(main, "BtnSendMessage").Enabled);
                 Assert.True(Ui.Get<Syncfusion.Windows.Forms.Tools.SplitButton>(main, "BtnConfig").Enabled);
-                Assert.Contains("The Syncfusion license key registered by this application is invalid.", Ui.Shown);
             });
         }
 

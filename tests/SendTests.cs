@@ -22,16 +22,18 @@ namespace WhatsRobo.Tests
         public SendTests(StandIns standIns)
         {
             this.standIns = standIns;
+            Ui.Reset();
         }
 
         /// <summary>Sends the rows (Celular, Mensagem[, Anexo]) with Enviar Mensagens' own handler and returns its table.</summary>
-        private DataTable Send(bool oneMessagePerNumber, int intervalSeconds, params string[][] rows)
+        private DataTable Send(bool oneMessagePerNumber, int intervalSeconds, params string[][] rows) => Send(form => { }, oneMessagePerNumber, intervalSeconds, rows);
+
+        private DataTable Send(Action<FSendMessage> beforeSend, bool oneMessagePerNumber, int intervalSeconds, params string[][] rows)
         {
             var main = standIns.Main;
             DataTable table = null;
             Ui.Run(() =>
             {
-                Ui.Shown.Clear();
                 Settings.Default.sendMessageInterval = intervalSeconds;
                 var form = new FSendMessage(standIns.Dm, main, log);
                 form.Show();
@@ -45,6 +47,7 @@ namespace WhatsRobo.Tests
                     if (values.Length > 2) row["Anexo"] = values[2];
                     table.Rows.Add(row);
                 }
+                beforeSend(form);
                 Ui.Click(form, "BtnEnviar_Click");
                 progress = Ui.Get<ProgressBar>(form, "progressBar1").Value;
                 form.Close();
@@ -123,29 +126,19 @@ namespace WhatsRobo.Tests
         public void ASecondClickOnEnviarStopsTheSend()
         {
             Ui.Reply = question => question.Contains("deseja parar o processo atual?") ? "Yes" : "No";
-            try
+            var table = Send(form =>
             {
-                var main = standIns.Main;
-                Ui.Run(() =>
+                var secondClick = new Timer { Interval = 1000 };
+                secondClick.Tick += (sender, e) =>
                 {
-                    var stop = new Timer { Interval = 1000 };
-                    stop.Tick += (sender, e) =>
-                    {
-                        stop.Dispose();
-                        var form = Application.OpenForms.OfType<FSendMessage>().Single();
-                        Ui.Click(form, "BtnEnviar_Click");
-                    };
-                    stop.Start();
-                });
-                var table = Send(true, 3, new[] { "5511987654321", text }, new[] { "5521998765432", text });
+                    secondClick.Dispose();
+                    Ui.Click(form, "BtnEnviar_Click");
+                };
+                secondClick.Start();
+            }, true, 3, new[] { "5511987654321", text }, new[] { "5521998765432", text });
 
-                Assert.Single(SentNow());
-                Assert.False(table.Rows[1].Field<bool>("Send"));
-            }
-            finally
-            {
-                Ui.Reply = question => "No";
-            }
+            Assert.Single(SentNow());
+            Assert.False(table.Rows[1].Field<bool>("Send"));
         }
     }
 }

@@ -34,10 +34,19 @@ namespace WhatsRobo.Tests
             System.Windows.MessageBox.Answer = text => Answer(text) == "Yes" ? System.Windows.MessageBoxResult.Yes : System.Windows.MessageBoxResult.No;
             var thread = new Thread(() =>
             {
+                // An exception in a handler reaches the test instead of Mono's exception window.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
                 foreach (var action in work.GetConsumingEnumerable()) action();
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+        }
+
+        /// <summary>Forgets the dialogs shown and answers "No" again; each test class calls it.</summary>
+        public static void Reset()
+        {
+            Shown.Clear();
+            Reply = text => "No";
         }
 
         private static string Answer(string text)
@@ -125,12 +134,13 @@ namespace WhatsRobo.Tests
             Call(target, handler, null, EventArgs.Empty);
         }
 
-        /// <summary>A Main as Program starts it, loaded but with no browser pane.</summary>
+        /// <summary>A Main as Program starts it, loaded but with no browser pane; the licence notice is forgotten.</summary>
         public static Main NewMain()
         {
             Syncfusion.Licensing.SyncfusionLicenseProvider.RegisterLicense("YOUR-SYNCFUSION-LICENSE-KEY");
             var main = new Main();
             Click(main, "Main_Load");
+            Shown.Clear();
             return main;
         }
     }
