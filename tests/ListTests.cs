@@ -26,8 +26,16 @@ namespace WhatsRobo.Tests
                 var table = Ui.Get<DataSet>(form, "MessagesDataSet").Tables[0];
                 var grid = Ui.Get<DataGridView>(form, "gridMessages");
                 string[] shown() => grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => (string)row.Cells[0].Value).ToArray();
-                table.Rows.Add("11911112222", "Oi Ana", true);
-                table.Rows.Add("21922223333", "Oi Bia");
+                foreach (var typed in new[] { new[] { "11911112222", "Oi Ana" }, new[] { "21922223333", "Oi Bia" } })
+                {
+                    Ui.Click(form, "BtnAdd_Click");
+                    grid.EditingControl.Text = typed[0];
+                    grid.CurrentCell = grid.CurrentRow.Cells["dataGridViewTextBoxColumn2"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed[1];
+                    grid.EndEdit();
+                }
+                table.Rows[0]["Send"] = true;
 
                 string file = Path.GetFullPath("lista.wmsg");
                 File.Delete(file);

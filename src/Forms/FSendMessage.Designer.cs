@@ -349,6 +349,7 @@ namespace WhatsRobo.Forms
             // 
             // gridMessages
             // 
+            this.gridMessages.AllowUserToAddRows = false;
             this.gridMessages.AllowUserToOrderColumns = true;
             this.gridMessages.AutoGenerateColumns = false;
             this.gridMessages.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;

@@ -151,6 +151,7 @@ namespace WhatsRobo.Forms
                     whatsAppFunctions.stopSendMessage = true;
                     return;
                 }
+                return;
             }
 
             
@@ -232,8 +233,7 @@ namespace WhatsRobo.Forms
             // Checking Erros fires CheckedChanged, which applies the "Error = true" filter. The
             // count below then covers error rows only.
             ExibirErros.Checked = true;
-            // Minus one for the grid's new-row placeholder, which Rows.Count includes.
-            var nCountErros = gridMessages.Rows.Count - 1;
+            var nCountErros = gridMessages.Rows.Count;
             if (nCountErros > 0) System.Windows.MessageBox.Show("Processo finalizado com " + (nCountErros == 1 ? "1 erro." : nCountErros.ToString() + " erros."));
             else System.Windows.MessageBox.Show("Processo finalizado com sucesso sem erros.");
             whatsAppFunctions = null;
@@ -268,12 +268,9 @@ namespace WhatsRobo.Forms
 
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // The file's rows are merged into the current table rather than replacing it.
-                    // They are read into a copy first: under Mono a grid bound to the filtered view
-                    // adds a blank row while ReadXml loads, which breaks the not-null constraints.
-                    var loaded = MessagesDataSet.Tables[0].Clone();
-                    loaded.ReadXml(openFileDialog1.FileName);
-                    MessagesDataSet.Tables[0].Merge(loaded);
+                    // ReadXml merges the file's rows into the current table rather than replacing
+                    // it.
+                    MessagesDataSet.Tables[0].ReadXml(openFileDialog1.FileName);
                 }
             }
             else if (e.ClickedItem.Text == ImportFromCsv.Text)
@@ -300,14 +297,15 @@ namespace WhatsRobo.Forms
 
         private void BtnAdd_Click(object sender, EventArgs e)
         {
-            if (gridMessages.Rows.Count > 0)
-            {
-                // Moving to the last row and then pressing Down lands on the new-row placeholder.
-                // Editing that row adds a record.
-                gridMessages.CurrentCell = gridMessages.Rows[gridMessages.Rows.Count - 1].Cells[0]; //goto the last row in the grid.
-            }
-            SendKeys.Send("{DOWN}");
+            // The record is added here and its first cell edited: under Mono the grid's new-row
+            // placeholder adds blank records of its own, which break the not-null columns. All
+            // items are shown, so that the new one is the last row.
+            ExibirTodos.Checked = true;
+            ApplyFilterError();
+            MessagesDataSet.Tables[0].Rows.Add("", "");
+            gridMessages.CurrentCell = gridMessages.Rows[gridMessages.Rows.Count - 1].Cells[0]; //goto the last row in the grid.
             gridMessages.Focus();
+            gridMessages.BeginEdit(true);
         }
 
         private void button1_Click(object sender, EventArgs e)
