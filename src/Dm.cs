@@ -1,6 +1,7 @@
 using OpenQA.Selenium.Chrome;
 using rzUtils;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
@@ -115,14 +116,14 @@ namespace WhatsRobo
 
             // Matching is by name substring, so every chromedriver process on the machine is
             // killed.
-            foreach (var pr in Process.GetProcesses().Where(pr => pr.ProcessName.Contains("chromedriver")))
+            foreach (var pr in processesNamed("chromedriver"))
             {
                 winProcess.KillProcessAndChildren(pr.Id, 0);
                 whatsAppFunctions.Dormir(500);
             }
 
 
-            foreach (var pr in Process.GetProcesses().Where(pr => pr.ProcessName.Contains("CefSharp")))
+            foreach (var pr in processesNamed("CefSharp"))
             {
                 winProcess.KillProcessAndChildren(pr.Id, 0);
                 whatsAppFunctions.Dormir(500);
@@ -142,6 +143,27 @@ namespace WhatsRobo
 
 
 
+
+        /// <summary>
+        /// The processes whose name contains pName. Under Mono, reading the name of a process that
+        /// has ended since the list was taken throws; such a process is left out.
+        /// </summary>
+        private static IEnumerable<Process> processesNamed(string pName)
+        {
+            foreach (var pr in Process.GetProcesses())
+            {
+                bool named;
+                try
+                {
+                    named = pr.ProcessName.Contains(pName);
+                }
+                catch (InvalidOperationException)
+                {
+                    continue;
+                }
+                if (named) yield return pr;
+            }
+        }
 
         private void Dm_Load(object sender, EventArgs e)
         {
