@@ -166,6 +166,8 @@ namespace WhatsRobo
                 driver.FindElement(By.CssSelector("input[type='file']")).SendKeys(Path.GetFullPath(pMessage.Anexo));
             }
 
+            // The browser window takes the keyboard, as a user's click on the chat would give it.
+            driver.SwitchTo().Window(driver.CurrentWindowHandle);
             var input = driver.FindElement(By.ClassName(ConstantsAndDefault.InputText));
             string[] lines = message.Split('\n');
             for (int i = 0; i < lines.Length; i++)
