@@ -28,6 +28,8 @@ for _ in $(seq 100); do
     sleep 0.1
 done
 
+# A chromium of the CefSharp stand-in that outlived a killed run would hold the debugging port.
+pkill -f -- "--user-data-dir=.*cefsharp-standin-" || true
 export CEFSHARP_STANDIN_ARGS="--no-sandbox --no-first-run --disable-background-networking --disable-component-update --disable-sync --log-level=3 --ignore-certificate-errors --host-resolver-rules=\"MAP web.whatsapp.com:443 127.0.0.1:$port\""
 export MONO_IOMAP=all
 cd $bin
