@@ -123,20 +123,22 @@ namespace WhatsRobo.Tests
         }
 
         [Fact]
-        public void ASecondClickOnEnviarStopsTheSend()
+        public void AnotherClickOnEnviarStopsTheSendOrLeavesItGoing()
         {
-            Ui.Reply = question => question.Contains("deseja parar o processo atual?") ? "Yes" : "No";
+            var answers = new Queue<string>(new[] { "No", "Yes" });
+            Ui.Reply = question => question.Contains("deseja parar o processo atual?") ? answers.Dequeue() : "No";
             var table = Send(form =>
             {
-                var secondClick = new Timer { Interval = 1000 };
-                secondClick.Tick += (sender, e) =>
+                var click = new Timer { Interval = 1000 };
+                click.Tick += (sender, e) =>
                 {
-                    secondClick.Dispose();
+                    if (answers.Count == 1) click.Dispose();
                     Ui.Click(form, "BtnEnviar_Click");
                 };
-                secondClick.Start();
-            }, true, 3, new[] { "5511987654321", text }, new[] { "5521998765432", text });
+                click.Start();
+            }, true, 4, new[] { "5511987654321", text }, new[] { "5521998765432", text });
 
+            Assert.Empty(answers);
             Assert.Single(SentNow());
             Assert.False(table.Rows[1].Field<bool>("Send"));
         }

@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WhatsRobo.Tests
@@ -47,10 +49,23 @@ namespace WhatsRobo.Tests
                 {
                     Ui.Run(() =>
                     {
+                        // SefDriver tells a failure in a message box: its text fails the test instead.
+                        string failure = null;
+                        var watch = new Timer { Interval = 500 };
+                        watch.Tick += (sender, e) =>
+                        {
+                            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
+                            if (box == null) return;
+                            failure = Ui.Get<string>(box, "msgbox_text");
+                            box.Close();
+                        };
+                        watch.Start();
                         Syncfusion.Licensing.SyncfusionLicenseProvider.RegisterLicense("YOUR-SYNCFUSION-LICENSE-KEY");
                         main = new Main();
                         main.Show();
-                        Ui.Until(() => Ui.Get<Dm>(main, "_dm")?._driver != null);
+                        Ui.Until(() => Ui.Get<Dm>(main, "_dm")?._driver != null || failure != null);
+                        watch.Dispose();
+                        if (failure != null) throw new InvalidOperationException(failure);
                     });
                 }
                 return main;
