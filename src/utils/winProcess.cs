@@ -32,8 +32,9 @@ namespace WhatsRobo.utils
             {
                 KillProcessAndChildren(Convert.ToInt32(mo["ProcessID"]),pTry++);
             }
-            // A process that has already exited makes GetProcessById throw ArgumentException,
-            // which is ignored so the rest of the tree is still handled.
+            // A process that has already exited makes GetProcessById throw ArgumentException, or,
+            // under Mono, Kill throw InvalidOperationException; both are ignored so the rest of the
+            // tree is still handled.
             try
             {
                 Process proc = Process.GetProcessById(pId);
@@ -42,6 +43,9 @@ namespace WhatsRobo.utils
             catch (ArgumentException)
             {
               
+            }
+            catch (InvalidOperationException)
+            {
             }
         }
     }
