@@ -35,6 +35,7 @@ namespace WhatsRobo.Tests
                 AddField(form, 1, "Celular", true);
                 AddField(form, 3, "E-mail");
                 AddField(form, 2, "Nome");
+                Assert.Equal(3, Ui.Get<DataGridView>(form, "gridLayout").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
                 Ui.Get<TextBox>(form, "eSeparador").Text = ",";
                 Ui.Get<CheckBox>(form, "chNaoImportarPrimeiraLinha").Checked = true;
                 Ui.Reply = text => text == "Informe o nome do Layout" ? "clientes" : "No";

@@ -109,6 +109,7 @@ namespace WhatsRobo.Forms
             // 
             // gridLayout
             // 
+            this.gridLayout.AllowUserToAddRows = false;
             this.gridLayout.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridLayout.DataMember = "layout";
             this.gridLayout.Dock = System.Windows.Forms.DockStyle.Fill;

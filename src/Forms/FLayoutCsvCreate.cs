@@ -38,9 +38,10 @@ namespace WhatsRobo.Forms
 
         private void LayoutCsvCreate_Load(object sender, EventArgs e)
         {
-            // The grid binds to the whole data set. The designer's DataMember "layout" picks the
-            // table shown.
+            // The grid binds to the whole data set. The DataMember "layout" picks the table shown;
+            // it is set again, since Mono's grid clears it when DataSource is set.
             gridLayout.DataSource = _dm.layoutCsv;
+            gridLayout.DataMember = "layout";
         }
         private bool checkLayoutNameIsValid(string pFilename, out string saveFileName, bool bloqFileExist = true) {
             saveFileName = "";
