@@ -71,10 +71,6 @@ namespace WhatsRobo
                 {
                     message.Error = true;
                     message.LogErro = ex.Message;
-                }
-
-                if (message.Error)
-                {
                     _log.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + " " + message.Celular + ": " + message.LogErro);
                 }
                 pProgress(message, i + 1);
