@@ -63,6 +63,7 @@ namespace WhatsRobo.Tests
                 grid.Rows[0].Selected = true;
                 Ui.Click(form, "BtnExcluir_Click");
                 Assert.Equal(new[] { "21922223333" }, table.Rows.Cast<DataRow>().Select(row => row.Field<string>("Celular")));
+                Assert.Equal(new[] { "21922223333" }, shown());
                 form.Close();
             });
         }

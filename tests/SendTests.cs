@@ -62,18 +62,17 @@ namespace WhatsRobo.Tests
         {
             var waited = Stopwatch.StartNew();
             var table = Send(true, 1,
+                new[] { "123", text },
                 new[] { "+55 (11) 98765-4321", text },
                 new[] { "(99) 91234-5678", text },
                 new[] { "11 98765-4321", text });
 
             Assert.True(waited.ElapsedMilliseconds >= 1000);
             Assert.Equal(new[] { "{\"phone\": \"5511987654321\", \"text\": \"" + text.Replace("\n", "\\n") + "\", \"attachment\": \"\"}" }, SentNow());
-            Assert.True(table.Rows[0].Field<bool>("Send"));
-            Assert.True(table.Rows[1].Field<bool>("Error"));
-            Assert.Contains(ConstantsAndDefault.NumeroInvalido, table.Rows[1].Field<string>("LogErro"));
+            Assert.Equal(new[] { false, true, false, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool>("Send")));
+            Assert.Equal(new[] { false, false, true, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool>("Error")));
+            Assert.Contains(ConstantsAndDefault.NumeroInvalido, table.Rows[2].Field<string>("LogErro"));
             Assert.Contains(log, line => line.Contains("5599912345678") && line.Contains(ConstantsAndDefault.NumeroInvalido));
-            Assert.False(table.Rows[2].Field<bool>("Send"));
-            Assert.False(table.Rows[2].Field<bool>("Error"));
             Assert.Equal(2, progress);
             Assert.Contains("Processo finalizado com 1 erro.", Ui.Shown);
         }

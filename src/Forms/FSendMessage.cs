@@ -56,6 +56,9 @@ namespace WhatsRobo.Forms
             }
 
             MessagesDataSet.Tables[0].DefaultView.RowFilter = _searchExp;
+            // Cleared first: under Mono the grid still follows its former binding when DataSource
+            // is set again, so each deleted row is removed from it twice.
+            gridMessages.DataSource = null;
             gridMessages.DataSource = MessagesDataSet.Tables[0].DefaultView;
         }
 
@@ -93,14 +96,14 @@ namespace WhatsRobo.Forms
         }
 
         /// <summary>
-        /// Callback for the sender. Progress is 1-based: a value of 3 updates grid row 2. The bar
-        /// is set before the range check, so an index outside the grid still moves the bar but
-        /// changes no row.
+        /// Callback for the sender. Progress is the message's 1-based place in the queue and moves
+        /// the bar; the status goes to the grid row of the message's CodMessage. A row the filter
+        /// hides changes nothing.
         /// </summary>
         int UpdateProgress(SendMessageClass sendMessageClass, int progress)
         {
             this.progressBar1.Value = progress;
-            int index = progress -1;
+            int index = gridMessages.Rows.Cast<DataGridViewRow>().ToList().FindIndex(row => Equals(((DataRowView)row.DataBoundItem)["CodMessage"], sendMessageClass.CodMessage));
 
             if( (index < 0) || (index > gridMessages.RowCount-1))
             {
