@@ -61,7 +61,8 @@ namespace WhatsRobo.Tests
         public void SendsTheListThroughWhatsAppWeb()
         {
             var waited = Stopwatch.StartNew();
-            var table = Send(true, 1,
+            // Erros shown, as a send leaves it: the rows are hidden from the grid.
+            var table = Send(form => Ui.Get<RadioButton>(form, "ExibirErros").Checked = true, true, 1,
                 new[] { "123", text },
                 new[] { "+55 (11) 98765-4321", text },
                 new[] { "(99) 91234-5678", text },

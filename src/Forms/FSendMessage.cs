@@ -97,15 +97,15 @@ namespace WhatsRobo.Forms
 
         /// <summary>
         /// Callback for the sender. Progress is the message's 1-based place in the queue and moves
-        /// the bar; the status goes to the grid row of the message's CodMessage. A row the filter
-        /// hides changes nothing.
+        /// the bar; the status goes to the table row of the message's CodMessage, shown or not, and
+        /// that row is selected when the grid shows it. A row deleted meanwhile changes nothing.
         /// </summary>
         int UpdateProgress(SendMessageClass sendMessageClass, int progress)
         {
             this.progressBar1.Value = progress;
-            int index = gridMessages.Rows.Cast<DataGridViewRow>().ToList().FindIndex(row => Equals(((DataRowView)row.DataBoundItem)["CodMessage"], sendMessageClass.CodMessage));
+            var row = MessagesDataSet.Tables[0].AsEnumerable().FirstOrDefault(r => r.Field<int>("CodMessage") == sendMessageClass.CodMessage);
 
-            if( (index < 0) || (index > gridMessages.RowCount-1))
+            if (row == null)
             {
                 return 0;
             }
@@ -116,12 +116,13 @@ namespace WhatsRobo.Forms
                 logErro = sendMessageClass.LogErro.Substring(0, 32768);
             }
 
+            row["Send"] = sendMessageClass.Send;
+            row["LogErro"] = logErro;
+            row["Error"] = sendMessageClass.Error;
+            row["JaEnviado"] = sendMessageClass.JaEnviada;
             gridMessages.ClearSelection();
-            gridMessages.Rows[index].Selected = true;
-            gridMessages.Rows[index].Cells["Send"].Value = sendMessageClass.Send;
-            gridMessages.Rows[index].Cells["LogErro"].Value = logErro;
-            gridMessages.Rows[index].Cells["Error"].Value = sendMessageClass.Error;
-            gridMessages.Rows[index].Cells["JaEnviado"].Value = sendMessageClass.JaEnviada;
+            int index = gridMessages.Rows.Cast<DataGridViewRow>().ToList().FindIndex(gridRow => ((DataRowView)gridRow.DataBoundItem).Row == row);
+            if (index >= 0) gridMessages.Rows[index].Selected = true;
 
             return 0;
         }
