@@ -1,11 +1,12 @@
 // Stand-in for System.Management's WMI query (Mono's throws NotImplementedException): it answers the
 // one query that winProcess makes, the children of a process ("... Where ParentProcessID=N"), from /proc.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : Component
     {
         private readonly string _query;
 
@@ -40,11 +41,14 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : List<ManagementObject>
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
     {
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObject
+    public class ManagementObject : Component
     {
         private readonly int _processId;
 

@@ -58,16 +58,17 @@ namespace WhatsRobo.Tests
         }
 
         [Fact]
-        public void KillProcessAndChildrenEndsAProcessAndItsChild()
+        public void KillProcessAndChildrenEndsAProcessAndAllItsChildren()
         {
-            var parent = Process.Start(new ProcessStartInfo("sh", "-c 'sleep 300 & echo $!; wait'") { UseShellExecute = false, RedirectStandardOutput = true });
-            int child = int.Parse(parent.StandardOutput.ReadLine());
+            // More than twenty children: each is one level down, so none is left out.
+            var parent = Process.Start(new ProcessStartInfo("sh", "-c 'for i in $(seq 21); do sleep 300 & echo $!; done; wait'") { UseShellExecute = false, RedirectStandardOutput = true });
+            var children = Enumerable.Range(0, 21).Select(i => int.Parse(parent.StandardOutput.ReadLine())).ToArray();
 
             winProcess.KillProcessAndChildren(parent.Id, 0);
 
             Assert.True(parent.WaitForExit(5000));
-            for (int i = 0; i < 50 && Running("sleep 300").Contains(child); i++) Thread.Sleep(100);
-            Assert.DoesNotContain(child, Running("sleep 300"));
+            for (int i = 0; i < 50 && Running("sleep 300").Intersect(children).Any(); i++) Thread.Sleep(100);
+            Assert.Empty(Running("sleep 300").Intersect(children));
         }
     }
 }

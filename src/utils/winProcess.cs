@@ -26,18 +26,18 @@ namespace WhatsRobo.utils
             {
                 return;
             }
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_Process Where ParentProcessID=" + pId);
-            ManagementObjectCollection moc = searcher.Get();
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_Process Where ParentProcessID=" + pId))
+            using (ManagementObjectCollection moc = searcher.Get())
             foreach (ManagementObject mo in moc)
             {
-                KillProcessAndChildren(Convert.ToInt32(mo["ProcessID"]),pTry++);
+                using (mo) KillProcessAndChildren(Convert.ToInt32(mo["ProcessID"]),pTry + 1);
             }
             // A process that has already exited makes GetProcessById throw ArgumentException, or,
             // under Mono, Kill throw InvalidOperationException; both are ignored so the rest of the
             // tree is still handled.
             try
             {
-                Process proc = Process.GetProcessById(pId);
+                using (Process proc = Process.GetProcessById(pId))
                 proc.Kill();
             }
             catch (ArgumentException)
