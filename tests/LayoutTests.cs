@@ -81,7 +81,7 @@ namespace WhatsRobo.Tests
                 Assert.False(valid("clientes"));
                 AddField(form, 1, "Celular");
                 Assert.False(valid("ab"));
-                Assert.False(valid(new string('a', 60)));
+                Assert.False(valid(new string('a', 61)));
                 Assert.False(valid("a/bc"));
                 Assert.False(valid("a@bc"));
                 Directory.CreateDirectory(fileNameUtils.getLayoutDir());

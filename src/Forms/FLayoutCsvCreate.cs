@@ -49,11 +49,11 @@ namespace WhatsRobo.Forms
                 rzDialogs.msgE("Não é possível salvar um layout sem definir os campos");
                 return false;
             }
-            if (pFilename.Length <= 3) {
+            if (pFilename.Length < 3) {
                 rzDialogs.msgE("O nome do layout não pode ter menos que 3 caracteres");
                 return false;
             }
-            if (pFilename.Length >= 60) {
+            if (pFilename.Length > 60) {
                 rzDialogs.msgE("O nome do layout não pode ter mais que 60 caracteres");
                 return false;
             }
