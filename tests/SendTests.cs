@@ -62,7 +62,14 @@ namespace WhatsRobo.Tests
         {
             var waited = Stopwatch.StartNew();
             // Erros shown, as a send leaves it: the rows are hidden from the grid.
-            var table = Send(form => Ui.Get<RadioButton>(form, "ExibirErros").Checked = true, true, 1,
+            // A .wmsg row with no Celular stays in the table, though its ReadXml fails on the constraint:
+            // it is left out of the send.
+            File.WriteAllText("semcelular.wmsg", "<NewDataSet><Messages><Mensagem>x</Mensagem></Messages></NewDataSet>");
+            var table = Send(form =>
+            {
+                Ui.Get<RadioButton>(form, "ExibirErros").Checked = true;
+                Assert.Throws<ConstraintException>(() => Ui.Get<DataSet>(form, "MessagesDataSet").Tables[0].ReadXml("semcelular.wmsg"));
+            }, true, 1,
                 new[] { "123", text },
                 new[] { "+55 (11) 98765-4321", text },
                 new[] { "(99) 91234-5678", text },
@@ -70,8 +77,8 @@ namespace WhatsRobo.Tests
 
             Assert.True(waited.ElapsedMilliseconds >= 1000);
             Assert.Equal(new[] { "{\"phone\": \"5511987654321\", \"text\": \"" + text.Replace("\n", "\\n") + "\", \"attachment\": \"\"}" }, SentNow());
-            Assert.Equal(new[] { false, true, false, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool>("Send")));
-            Assert.Equal(new[] { false, false, true, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool>("Error")));
+            Assert.Equal(new[] { false, true, false, false, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool?>("Send") == true));
+            Assert.Equal(new[] { false, false, true, false, false }, table.Rows.Cast<DataRow>().Select(row => row.Field<bool>("Error")));
             Assert.Contains(ConstantsAndDefault.NumeroInvalido, table.Rows[2].Field<string>("LogErro"));
             Assert.Contains(log, line => line.Contains("5599912345678") && line.Contains(ConstantsAndDefault.NumeroInvalido));
             Assert.Equal(2, progress);

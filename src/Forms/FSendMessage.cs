@@ -192,7 +192,7 @@ namespace WhatsRobo.Forms
 
             foreach (DataRow row in dataTable.Rows)
             {
-                var sPhone = row.Field<string>("Celular").ToString();
+                var sPhone = row["Celular"].ToString();
                 // All non-digits are stripped, so "+55 (11) 98765-4321" becomes "5511987654321".
                 sPhone = System.Text.RegularExpressions.Regex.Replace(sPhone, @"[^\d]", "");
 
