@@ -69,6 +69,8 @@ namespace WhatsRobo.Forms
             this.Left = 0;
             chEnviarApenasUmaMensagemPorNumero.Checked = Settings.Default.chEnviarApenasUmaMensagemPorNumero;
 
+#if DEBUG
+            // A developer's test list on a fixed path: only debug builds load it.
             var pathFile = @"C:\Users\usuario\Desktop\teste.wmsg";
 
             if (File.Exists(pathFile))
@@ -86,6 +88,7 @@ namespace WhatsRobo.Forms
                     row["logErro"] = "";
                }
             }
+#endif
 
             toolTip1.SetToolTip(BtnExcluir, "Exclui um item da tabela abaixo");
             toolTip1.SetToolTip(this.BtnAdd, "Adiciona um item da tabela abaixo");
