@@ -61,6 +61,10 @@ namespace WhatsRobo.Tests
                 var saved = new DataSet();
                 saved.ReadXml(fileNameUtils.getFullLayoutFileName("clientes"));
                 Assert.Equal(new[] { "Celular", "E-mail" }, saved.Tables["layout"].Rows.Cast<DataRow>().Select(row => row["Campo"]));
+                // Loaded rows stay Added, so the removed one is gone: adding a field after it reads
+                // every row's Coluna.
+                AddField(again, 2, "Nome");
+                Assert.Equal(4, Ui.Get<NumericUpDown>(again, "eColuna").Value);
 
                 Ui.WhenShown<FAbrirLayoutCsv>(open => Ui.Click(open, "btnCancelar_Click"));
                 Ui.Click(again, "button1_Click");
