@@ -42,7 +42,7 @@ namespace WhatsRobo
                 var options = new ChromeOptions();
                 // ChromeDriver attaches to a browser already listening on this debugging port
                 // instead of launching its own, so the port must match the embedded browser.
-                options.DebuggerAddress = "localhost:" + 15680.ToString();
+                options.DebuggerAddress = "localhost:" + ConstantsAndDefault.debugerPort.ToString();
 
                 ChromeDriverService chromedriver =
                     ChromeDriverService.CreateDefaultService("chromedriver.exe");
