@@ -146,7 +146,7 @@ namespace WhatsRobo
                                         ?? "";
                 // The first form whose AccessibleName contains "browserForm" ends the search. If
                 // that form is not an FBrowserForm, the result is null.
-                if (AccessibleName.IndexOf("browserForm") < 0 ? false : true) {
+                if (AccessibleName.IndexOf("browserForm") >= 0) {
                     return frm as CefSharp.MinimalExample.WinForms.FBrowserForm;
                 }
             }

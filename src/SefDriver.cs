@@ -76,7 +76,7 @@ namespace WhatsRobo
         private bool FormIsloaded(string FormName)
         {
             foreach (Form frm in System.Windows.Forms.Application.OpenForms) {
-                if (frm.Text.IndexOf(FormName) < 0 ? false : true)
+                if (frm.Text.IndexOf(FormName) >= 0)
                     return true;
             }
             return false;

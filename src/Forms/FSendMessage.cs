@@ -208,7 +208,7 @@ namespace WhatsRobo.Forms
                     if (chEnviarApenasUmaMensagemPorNumero.Checked){ 
                         // The duplicate check uses the normalized, prefixed number, so differently
                         // formatted copies of one number match. The first row wins.
-                        phoneValid = hasMessageToSameNumber(sPhone, listMessages) ? false: true;
+                        phoneValid = !hasMessageToSameNumber(sPhone, listMessages);
                    }else {
                         phoneValid = true;
                    }
