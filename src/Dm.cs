@@ -94,8 +94,6 @@ namespace WhatsRobo
             // its unique constraint and throws.
             NotRecipients.ReadXml(notRecipientFile);
 
-            DataTable nomes = NotRecipients.Tables[0];
-
             // Attached after ReadXml, so only rows added later get Similarity 0; loaded rows keep
             // their stored value.
             NotRecipients.Tables[0].RowChanged += new DataRowChangeEventHandler(NotRecipient_RowChanged);

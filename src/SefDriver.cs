@@ -95,8 +95,7 @@ namespace WhatsRobo
                 winProcess.SendMessage(hwnd, winProcess.WM_SYSCOMMAND, winProcess.SC_MINIMIZE, 0);
             }
             // This always returns true, even when no chromedriver process was found.
-            bool Result = true;
-            return Result;
+            return true;
         }
     }
 }
