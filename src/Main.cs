@@ -120,8 +120,8 @@ namespace WhatsRobo
                                                  System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
             if (e.ClickedItem.Text == SobreWhatsRobo.Text) {
-                Forms.Sobre abCadastroDeUsuários = new Forms.Sobre();
-                abCadastroDeUsuários.ShowDialog();
+                Forms.Sobre frm = new Forms.Sobre();
+                frm.ShowDialog();
             }
         }
 
