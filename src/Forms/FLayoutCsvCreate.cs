@@ -107,11 +107,11 @@ namespace WhatsRobo.Forms
             _dm.layoutCsv.Tables[0].Rows.Add(row);
             // This suggests the next column as the highest one in use plus one. For example,
             // columns 1, 2 and 5 give 6. Field<int> requires Coluna to be typed int.
-            var maxValue = _dm.layoutCsv.Tables[0]
+            var columns = _dm.layoutCsv.Tables[0]
                          .AsEnumerable()
                          .Select(al => al.Field<int>("Coluna"))
                          .Distinct().ToList();
-            eColuna.Value = maxValue.Max() + 1;
+            eColuna.Value = columns.Max() + 1;
         }
 
 
